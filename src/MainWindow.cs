@@ -48,7 +48,7 @@ namespace EscolaDaColuna
         #region "Funções"
         public void Browser_OnLoadCompleted(object sender, System.Windows.Navigation.NavigationEventArgs e)
         {
-            dynamic webBrowser = sender as WebBrowser;
+            var webBrowser = sender as WebBrowser;
             if (webBrowser == null)
             {
                 return;
@@ -59,17 +59,16 @@ namespace EscolaDaColuna
                 return;
             }
 
-            dynamic wb = webBrowser.Document;
-            if (wb.readyState != "complete")
+            dynamic document = webBrowser.Document;
+            if (document.readyState != "complete")
             {
                 return;
             }
 
-            dynamic scriptErrorSuppressor = wb.createElement("script");
+            dynamic scriptErrorSuppressor = document.createElement("script");
             scriptErrorSuppressor.type = "text/javascript";
             scriptErrorSuppressor.text = "window.onerror = function(msg,url,line){return true;}";
-            dynamic head = wb.head;
-            head.appendChild(scriptErrorSuppressor);
+            document.head.appendChild(scriptErrorSuppressor);
         }
         #endregion
 
